@@ -1,0 +1,4 @@
+/// <summary>
+/// Raised with the item whose capacity changed.
+/// </summary>
+public delegate void ItemsChangeCapacityHandler(ItemInfo pName);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Raised with the boost item that changed.
+/// </summary>
+public delegate void PlayerBoostsHandler(ItemName pName);

@@ -1,0 +1,4 @@
+/// <summary>
+/// Raised when rating data is loaded.
+/// </summary>
+public delegate void RatingLoaded();

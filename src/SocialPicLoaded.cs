@@ -1,0 +1,4 @@
+/// <summary>
+/// Raised when a social picture is loaded.
+/// </summary>
+public delegate void SocialPicLoaded();

@@ -1,0 +1,11 @@
+/// <summary>
+/// IDLE is zero, so a new soldier starts idle.
+/// </summary>
+public enum SoldierAiState {
+	IDLE,
+	RUN,
+	ATTACK,
+	DEATH,
+	LANDING,
+    RETREAT
+}

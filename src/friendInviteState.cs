@@ -1,0 +1,9 @@
+/// <summary>
+/// NONE is zero, so it is the default.
+/// </summary>
+public enum friendInviteState {
+	NONE,
+	CHOOSEN,
+	SENT,
+	INVITED
+}
