@@ -1,0 +1,6 @@
+/// <summary>
+/// An island of the game, as loaded for an InviderLoaded handler.
+/// </summary>
+public class Island
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// An item of the game, as passed to an ItemsChangeCapacityHandler.
+/// </summary>
+public class ItemInfo
+{
+}
