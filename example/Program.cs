@@ -58,11 +58,12 @@ public static class Program
 			HeaderAttribute header = (HeaderAttribute)Attribute.GetCustomAttribute (field, typeof (HeaderAttribute));
 			TooltipAttribute tooltip = (TooltipAttribute)Attribute.GetCustomAttribute (field, typeof (TooltipAttribute));
 			object value = field.GetValue (pData);
+			Array elements = value as Array;
 			if (header != null)
 				Console.WriteLine (pIndent + "[" + header.header + "]");
-			Console.WriteLine (pIndent + field.Name + " = " + (value is Array ? "[" + ((Array)value).Length + "]" : value) + (tooltip != null ? "   (" + tooltip.tooltip + ")" : ""));
-			if (value is Array)
-				foreach (object element in (Array)value)
+			Console.WriteLine (pIndent + field.Name + " = " + (elements != null ? "[" + elements.Length + "]" : value) + (tooltip != null ? "   (" + tooltip.tooltip + ")" : ""));
+			if (elements != null)
+				foreach (object element in elements)
 					PrintFields (element, pIndent + "  ");
 		}
 	}

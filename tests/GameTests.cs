@@ -63,7 +63,9 @@ public class DragonSetUpTests
 	public void EmptyHoldsNullSpellsAndZeroCounts ()
 	{
 		Assert.Null (DragonLevel.Empty.spells);
-		Assert.Equal (0, DragonLevel.Empty.needDaysToFeed + DragonLevel.Empty.feedCost + DragonLevel.Empty.initialEnergy);
+		Assert.Equal (0, DragonLevel.Empty.needDaysToFeed);
+		Assert.Equal (0, DragonLevel.Empty.feedCost);
+		Assert.Equal (0, DragonLevel.Empty.initialEnergy);
 		Assert.Equal (RangeType.NONE, DragonSpell.Empty.spelltype);
 		Assert.Equal (0, DragonSpell.Empty.spellLevel);
 	}
