@@ -2,8 +2,8 @@ using UnityEngine;
 
 	/// <summary>
 	/// Values are explicit and may be stored as numbers; keep them fixed and add new names at
-	/// unused numbers, currently 37 and up. Numbers run in the order 13 to 17 and then 34, 35, so
-	/// groups of related names are not contiguous.
+	/// unused numbers, currently 37 and up. Related names are not always contiguous: ORB_SHARD is 13,
+	/// apart from the other shards, and BOOST_IRON and BOOST_STONE are 34 and 35, after EYE and TIME.
 	/// </summary>
 	public enum ItemName
 	{
