@@ -1,4 +1,4 @@
 /// <summary>
 /// Raised with the item whose capacity changed.
 /// </summary>
-public delegate void ItemsChangeCapacityHandler(ItemInfo pName);
+public delegate void ItemsChangeCapacityHandler(ItemInfo pItem);
